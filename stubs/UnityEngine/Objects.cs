@@ -35,9 +35,9 @@ namespace UnityEngine {
       transform = new Transform { gameObject = this };
     }
 
-    public string name { get; set; }
+    public string name { get; }
 
-    public Transform transform { get; private set; }
+    public Transform transform { get; }
 
     public bool activeSelf { get; private set; } = true;
 

@@ -49,9 +49,9 @@ namespace UnityEngine {
       this.size = size;
     }
 
-    public Vector3 center { get; private set; }
+    public Vector3 center { get; }
 
-    public Vector3 size { get; private set; }
+    public Vector3 size { get; }
 
     public Vector3 max {
       get { return new Vector3(center.x + size.x / 2, center.y + size.y / 2, center.z + size.z / 2); }
