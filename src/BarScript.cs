@@ -112,9 +112,12 @@ public class BarScript : MonoBehaviour {
       helperRect.width *= ratio;
 
       // A new sprite is built on every visible change; the texture itself is shared and never
-      // copied here.
+      // copied here. The previous cropped sprite is destroyed, the original one is kept.
       Sprite helperSprite = Sprite.Create(barTexture, helperRect, helperVector, pixelsToUnits);
 
+      if (barRenderer.sprite != barSprite) {
+        Destroy(barRenderer.sprite);
+      }
       barRenderer.sprite = helperSprite;
 
       helperSprite = null;

@@ -7,9 +7,16 @@ using System.Reflection;
 namespace UnityEngine {
 
   public class Object {
-    // As in Unity, an object reference tests false when it is null.
+    bool destroyed;
+
+    // As in Unity, an object reference tests false when it is null or destroyed.
     public static implicit operator bool(Object exists) {
-      return exists != null;
+      return exists != null && !exists.destroyed;
+    }
+
+    // Nothing native is held here, so destroying only marks the object.
+    public static void Destroy(Object obj) {
+      obj.destroyed = true;
     }
   }
 
