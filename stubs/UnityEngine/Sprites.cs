@@ -7,7 +7,7 @@ namespace UnityEngine {
       this.width = width;
     }
 
-    public int width { get; private set; }
+    public int width { get; }
   }
 
   public class Sprite : Object {
