@@ -76,9 +76,10 @@ public class Constants {
     /// <summary>
     /// Eleven thresholds, one per rank step, starting at 0 for the first rank.
     /// </summary>
-    public static readonly int[] POINTS_TABLE=new int[]{0, 1000, 2000, 3000, 4000, 5000, 6000, 7000, 8000, 9000, 10000};
+    public static readonly int[] POINTS_TABLE=new int[]{0, NEMO, AMATEUR, ADVANCE_AMATEUR, FAN, HOT_MUSIC_FAN,
+      SPECJALIST, PROFESSIONAL, PROFESSOR, LIKE_MOZART, NEW_GENIUS};
     /// <summary>
-    /// These repeat entries 1 to 10 of POINTS_TABLE and must be changed together with it.
+    /// Points to unlock each rank after the first, in the order of POINTS_TABLE.
     /// </summary>
     public const int NEMO=1000;
     public const int AMATEUR=2000;    
